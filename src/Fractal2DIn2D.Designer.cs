@@ -17,6 +17,10 @@ namespace FractalsIn7DSpace
             {
                 components.Dispose();
             }
+            if (disposing && (m_ScreenFractal != null))
+            {
+                m_ScreenFractal.Dispose();
+            }
             base.Dispose(disposing);
         }
 

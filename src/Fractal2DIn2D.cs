@@ -21,6 +21,7 @@ namespace FractalsIn7DSpace
             // Pixels is indexed [row][column], with MaxColor as the cutoff that
             // ChangeBytesToBitmap paints black.
             FractalsTools.ReturnFractal(ClientSize.Width,ClientSize.Height,out Pixels,out MaxColor);
+            m_ScreenFractal?.Dispose();
             m_ScreenFractal = Tools.ChangeBytesToBitmap(Pixels, Color.Blue,MaxColor);
 
 
@@ -36,13 +37,17 @@ namespace FractalsIn7DSpace
         }
 
         /// <summary>
-        /// Each resize rebuilds the bitmap at the new client size so image pixels stay one-to-one
-        /// with the window; Invalidate then repaints.
+        /// Each resize to a client area that is not empty rebuilds the bitmap at the new client size
+        /// so image pixels stay one-to-one with the window; Invalidate then repaints. An empty one
+        /// (minimized, or shrunk to no height) has no pixels to build, so the last bitmap stays.
         /// </summary>
         private void Fractal2DIn2D_SizeChanged(object sender, EventArgs e)
         {
-            GetFractal();
-            Invalidate();
+            if (ClientSize.Width > 0 && ClientSize.Height > 0)
+            {
+                GetFractal();
+                Invalidate();
+            }
         }
     }
 }

@@ -39,9 +39,13 @@ namespace FractalsIn7DSpace.Tests
             using (var main = new Fractals())
             {
                 var view = OpenFractal2DIn2D(main);
+                var screenFractal = typeof(Fractal2DIn2D).GetField("m_ScreenFractal", BindingFlags.NonPublic | BindingFlags.Instance);
                 view.ClientSize = new Size(300, 200);
-                var bitmap = (Bitmap)typeof(Fractal2DIn2D).GetField("m_ScreenFractal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                var bitmap = (Bitmap)screenFractal.GetValue(view);
                 Assert.Equal(new Size(300, 200), bitmap.Size);
+                // Shrunk to no height (as when minimized), the view keeps the last fractal.
+                view.ClientSize = new Size(300, 0);
+                Assert.Same(bitmap, screenFractal.GetValue(view));
             }
         }
 
