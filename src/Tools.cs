@@ -21,7 +21,7 @@ namespace FractalsIn7DSpace
             {
                 for (int x = 0; x < Pixels[0].Length; x++)
                 {
-                    // Values at or above MaxColor count as escaped points and are drawn black.
+                    // Values at or above MaxColor are points that never escaped and are drawn black.
                     if (Pixels[y][x] >= MaxColor)
                     {
                         r_B.SetPixel(x,y, Color.Black);
